@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 namespace SJ_USB_TOOL
 {
@@ -286,6 +288,34 @@ namespace SJ_USB_TOOL
 		private void btClose_Click(object sender, EventArgs e)
 		{
 			this.Close();
+		}
+		private TextBox[] CommentBoxes()
+		{
+			return new TextBox[] { this.tbComment1, this.tbComment2, this.tbComment3, this.tbComment4, this.tbComment5, this.tbComment6, this.tbComment7, this.tbComment8 };
+		}
+		private static string CommentFile()
+		{
+			return Path.Combine(Module1.DataFolder(), "comment.txt");
+		}
+		/// <summary>
+		/// Shows the texts kept in the data folder; before any are kept, the designer's texts stay.
+		/// </summary>
+		private void f_Comment_Load(object sender, EventArgs e)
+		{
+			if (File.Exists(CommentFile()))
+			{
+				Module1.sComment = File.ReadAllLines(CommentFile());
+				TextBox[] boxes = this.CommentBoxes();
+				for (int i = 0; i < boxes.Length; i++)
+				{
+					boxes[i].Text = Module1.sComment[i];
+				}
+			}
+		}
+		private void f_Comment_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			Module1.sComment = this.CommentBoxes().Select(box => box.Text).ToArray();
+			File.WriteAllLines(CommentFile(), Module1.sComment);
 		}
 		/// <summary>
 		/// Fires on every move over the button, so the hover pictures are reassigned repeatedly;

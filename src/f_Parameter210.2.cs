@@ -323,10 +323,10 @@ namespace SJ_USB_TOOL
 			bool flag = disposing;
 			if (flag)
 			{
-				// The finally block makes base.Dispose run even if ReleaseResources throws.
+				// The finally block makes base.Dispose run even if DisposeComponents throws.
 				try
 				{
-					this.ReleaseResources();
+					this.DisposeComponents();
 				}
 				finally
 				{
@@ -335,7 +335,7 @@ namespace SJ_USB_TOOL
 			}
 			else
 			{
-				// ReleaseResources runs only on the disposing path, not from the finalizer.
+				// DisposeComponents runs only on the disposing path, not from the finalizer.
 				base.Dispose(false);
 			}
 		}

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System.Timers;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.IO.Ports;
 
 namespace SJ_USB_TOOL
