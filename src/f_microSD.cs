@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace SJ_USB_TOOL
@@ -343,6 +344,63 @@ public partial class f_microSD : Form
 		this.ResumeLayout(false);
 		this.PerformLayout();
 	}
+	private static string[] ListReply(string reply)
+	{
+		return reply == "NG" ? new string[0] : reply.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+	}
+	
+	/// <summary>
+	/// Lists the card's folders.
+	/// </summary>
+	private void f_microSD_Load(object sender, EventArgs e)
+	{
+		listBox1.Items.Clear();
+		listBox1.Items.AddRange(ListReply(Module1.USBCommand("DIR")));
+	}
+	
+	/// <summary>
+	/// Lists the text files of card folder n; a folder the tester does not have (255 when the
+	/// selection is cleared) leaves the list empty.
+	/// </summary>
+	private void vFileName(byte n)
+	{
+		listBox2.Items.Clear();
+		listBox2.Items.AddRange(ListReply(Module1.USBCommand("DIR " + n)));
+	}
+	
+	/// <summary>
+	/// Calls the chosen file up from the tester, line by line, into the PC's data folder.
+	/// </summary>
+	private void btDataFile_Click(object sender, EventArgs e)
+	{
+		if (listBox2.SelectedIndex < 0)
+		{
+			MessageBox.Show("Choose a text file.", Text);
+			return;
+		}
+		string name = (string)listBox2.SelectedItem;
+		string file = Module1.iFolNo + " " + name;
+		int count;
+		if (!int.TryParse(Module1.USBCommand("LEN " + file), out count))
+		{
+			MessageBox.Show("The tester did not send " + name + ".", Text);
+			return;
+		}
+		string[] lines = new string[count];
+		progressBar1.Value = 0;
+		progressBar1.Maximum = count;
+		progressBar1.Visible = true;
+		for (int k = 0; k < count; k++)
+		{
+			lines[k] = Module1.USBCommand("GET " + file + " " + k);
+			progressBar1.PerformStep();
+		}
+		string path = Path.Combine(Module1.DataFolder(), name);
+		File.WriteAllLines(path, lines);
+		progressBar1.Visible = false;
+		MessageBox.Show(name + " was saved to " + path + ".", Text);
+	}
+	
 	private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
 	{
 		// SelectedIndex is -1 when the selection is cleared, and the unchecked cast turns that

@@ -49,6 +49,25 @@ namespace SJ_USB_TOOL.Tests
 			return (T)form.Controls.Find(name, true).Single();
 		}
 
+		/// <summary>Runs the action, closing each message box it shows; returns how many it showed.</summary>
+		protected static int Answering(Action action)
+		{
+			int shown = 0;
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += (sender, e) =>
+			{
+				foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToArray())
+				{
+					shown++;
+					box.Close();
+				}
+			};
+			timer.Start();
+			action();
+			timer.Stop();
+			return shown;
+		}
+
 		protected string Stored(string key)
 		{
 			string line = File.ReadAllLines(Path.Combine(Device, "settings.txt")).SingleOrDefault(l => l.StartsWith(key + "="));
