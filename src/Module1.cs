@@ -13,7 +13,9 @@
 // Numbers are written and read with the invariant culture.
 using System;
 using System.Globalization;
+using System.Collections.Generic;
 using System.IO;
+using System.Windows.Forms;
 
 namespace SJ_USB_TOOL
 {
@@ -79,6 +81,74 @@ namespace SJ_USB_TOOL
 				start--;
 			}
 			return start == name.Length ? 0 : int.Parse(name.Substring(start), CultureInfo.InvariantCulture);
+		}
+
+		public static Control Part(Control form, string name)
+		{
+			return form.Controls.Find(name, true)[0];
+		}
+
+		/// <summary>
+		/// Checks the rbJgRule button of the rule stored under key + "RULE", and shows each
+		/// parameter's stored on/off and limits in its cbPara, tbUpLt and tbLwLt.
+		/// </summary>
+		public static void ShowParameters(Control form, string key, int rules, IEnumerable<int> numbers)
+		{
+			int rule = ReadInt(key + "RULE");
+			for (int n = 1; n <= rules; n++)
+			{
+				((RadioButton)Part(form, "rbJgRule" + n)).Checked = n == rule;
+			}
+			foreach (int n in numbers)
+			{
+				((CheckBox)Part(form, "cbPara" + n)).Checked = ReadInt(key + "ON" + n) == 1;
+				Part(form, "tbUpLt" + n).Text = ReadSetting(key + "UP" + n);
+				Part(form, "tbLwLt" + n).Text = ReadSetting(key + "LW" + n);
+			}
+		}
+
+		/// <summary>
+		/// All set / All clear: checks or clears the enabled cbPara boxes under mCheckFlag, writes
+		/// each box's on/off, then closes the link.
+		/// </summary>
+		public static void SetAllParameters(Control form, string key, IEnumerable<int> numbers, bool on)
+		{
+			mCheckFlag = true;
+			foreach (int n in numbers)
+			{
+				CheckBox checkBox = (CheckBox)Part(form, "cbPara" + n);
+				if (checkBox.Enabled)
+				{
+					checkBox.Checked = on;
+				}
+				WriteSetting(key + "ON" + n, checkBox.Checked ? 1 : 0);
+			}
+			if (Usb_open_flag == 0)
+			{
+				USBClose();
+				Usb_open_flag = 1;
+			}
+			mCheckFlag = false;
+		}
+
+		/// <summary>
+		/// Sends each limit that reads as a number; an empty or other box is not sent, and the
+		/// tester keeps its value.
+		/// </summary>
+		public static void SendLimits(Control form, string key, IEnumerable<int> numbers)
+		{
+			foreach (int n in numbers)
+			{
+				double limit;
+				if (TryParseNumber(Part(form, "tbUpLt" + n).Text, out limit))
+				{
+					WriteSetting(key + "UP" + n, limit);
+				}
+				if (TryParseNumber(Part(form, "tbLwLt" + n).Text, out limit))
+				{
+					WriteSetting(key + "LW" + n, limit);
+				}
+			}
 		}
 
 		/// <summary>The PC's own data folder: SJ_DATA, else the current directory.</summary>

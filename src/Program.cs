@@ -35,6 +35,8 @@ namespace SJ_USB_TOOL
 			{
 				case "f_Comment":
 					return new f_Comment();
+				case "f_Parameter":
+					return new f_Parameter();
 				case "f_Parameter210":
 					return new f_Parameter210();
 				case "f_microSD":

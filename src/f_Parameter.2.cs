@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
@@ -191,6 +192,50 @@ namespace SJ_USB_TOOL
 		}
 		
 		
+		/// <summary>The parameter numbers: 1 to 48, with no 32.</summary>
+		private static readonly int[] Numbers = Enumerable.Range(1, 48).Where(n => n != 32).ToArray();
+
+		/// <summary>The tester keeps a set of its own for each profile.</summary>
+		private static string Key()
+		{
+			return "PARA" + Module1.p_iProfile + "_";
+		}
+
+		private void f_Parameter_Load(System.Object sender, System.EventArgs e)
+		{
+			// mCheckFlag keeps the handlers from writing the stored values back while they are shown.
+			Module1.mCheckFlag = true;
+			Parameter_Unit();
+			Module1.ShowParameters(this, Key(), 7, Numbers);
+			this.pbABcurv.Image = Module1.p_iProfile == 1 ? this.pbCurvB.Image : this.pbCurvA.Image;
+			Module1.mCheckFlag = false;
+		}
+
+		private void Jdg_Rule_Set(RadioButton loc_rb)
+		{
+			Module1.WriteSetting(Key() + "RULE", Module1.NameNumber(loc_rb.Name));
+		}
+
+		private void Para_Set(CheckBox loc_cb)
+		{
+			Module1.WriteSetting(Key() + "ON" + Module1.NameNumber(loc_cb.Name), loc_cb.Checked ? 1 : 0);
+		}
+
+		private void btAllSet_Click(System.Object sender, System.EventArgs e)
+		{
+			Module1.SetAllParameters(this, Key(), Numbers, true);
+		}
+
+		private void btAllClr_Click(System.Object sender, System.EventArgs e)
+		{
+			Module1.SetAllParameters(this, Key(), Numbers, false);
+		}
+
+		private void LwUp_Send()
+		{
+			Module1.SendLimits(this, Key(), Numbers);
+		}
+
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing)
 		{
 			if (disposing) {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -318,10 +319,9 @@ namespace SJ_USB_TOOL
 			Module1.mCheckFlag = false;
 		}
 
-		private Control Part(string name, int number)
-		{
-			return this.Controls.Find(name + number, true)[0];
-		}
+		private const string Key = "P210_";
+
+		private static readonly int[] Numbers = Enumerable.Range(1, 44).ToArray();
 
 		/// <summary>
 		/// Shows the stored rule, parameter and judgement on/offs and limits; mCheckFlag keeps the
@@ -331,83 +331,43 @@ namespace SJ_USB_TOOL
 		{
 			Module1.mCheckFlag = true;
 			this.Parameter_Unit();
-			int rule = Module1.ReadInt("P210_RULE");
-			for (int n = 1; n <= 3; n++)
+			Module1.ShowParameters(this, Key, 3, Numbers);
+			foreach (int n in Numbers)
 			{
-				((RadioButton)this.Part("rbJgRule", n)).Checked = n == rule;
-			}
-			for (int n = 1; n <= 44; n++)
-			{
-				((CheckBox)this.Part("cbPara", n)).Checked = Module1.ReadInt("P210_ON" + n) == 1;
-				((CheckBox)this.Part("cbJdg", n)).Checked = Module1.ReadInt("P210_JDG" + n) == 1;
-				this.Part("tbUpLt", n).Text = Module1.ReadSetting("P210_UP" + n);
-				this.Part("tbLwLt", n).Text = Module1.ReadSetting("P210_LW" + n);
+				((CheckBox)Module1.Part(this, "cbJdg" + n)).Checked = Module1.ReadInt(Key + "JDG" + n) == 1;
 			}
 			Module1.mCheckFlag = false;
 		}
 
 		private void Jdg_Rule_Set(RadioButton radioButton)
 		{
-			Module1.WriteSetting("P210_RULE", Module1.NameNumber(radioButton.Name));
+			Module1.WriteSetting(Key + "RULE", Module1.NameNumber(radioButton.Name));
 		}
 
 		private void Para_Set(CheckBox checkBox)
 		{
-			Module1.WriteSetting("P210_ON" + Module1.NameNumber(checkBox.Name), checkBox.Checked ? 1 : 0);
+			Module1.WriteSetting(Key + "ON" + Module1.NameNumber(checkBox.Name), checkBox.Checked ? 1 : 0);
 		}
 
 		private void btAllSet_Click(object sender, EventArgs e)
 		{
-			this.AllPara(true);
+			Module1.SetAllParameters(this, Key, Numbers, true);
 		}
 
 		private void btAllClr_Click(object sender, EventArgs e)
 		{
-			this.AllPara(false);
+			Module1.SetAllParameters(this, Key, Numbers, false);
 		}
 
 		/// <summary>
-		/// The guard and loop of btJdgAllSet_Click over the enabled cbPara boxes; Para_Set stays
-		/// quiet under mCheckFlag, so each box's on/off is written after the loop.
-		/// </summary>
-		private void AllPara(bool on)
-		{
-			Module1.mCheckFlag = true;
-			for (int n = 1; n <= 44; n++)
-			{
-				CheckBox checkBox = (CheckBox)this.Part("cbPara", n);
-				if (checkBox.Enabled)
-				{
-					checkBox.Checked = on;
-				}
-				this.Para_Set(checkBox);
-			}
-			if (Module1.Usb_open_flag == 0)
-			{
-				Module1.USBClose();
-				Module1.Usb_open_flag = 1;
-			}
-			Module1.mCheckFlag = false;
-		}
-
-		/// <summary>
-		/// Sends each limit that reads as a number (an empty or other box is not sent, and the
-		/// tester keeps its value) and the judgement on/offs, which nothing else sends.
+		/// Sends the limits and the judgement on/offs, which nothing else sends.
 		/// </summary>
 		private void LwUp_Send()
 		{
-			for (int n = 1; n <= 44; n++)
+			Module1.SendLimits(this, Key, Numbers);
+			foreach (int n in Numbers)
 			{
-				double limit;
-				if (Module1.TryParseNumber(this.Part("tbUpLt", n).Text, out limit))
-				{
-					Module1.WriteSetting("P210_UP" + n, limit);
-				}
-				if (Module1.TryParseNumber(this.Part("tbLwLt", n).Text, out limit))
-				{
-					Module1.WriteSetting("P210_LW" + n, limit);
-				}
-				Module1.WriteSetting("P210_JDG" + n, ((CheckBox)this.Part("cbJdg", n)).Checked ? 1 : 0);
+				Module1.WriteSetting(Key + "JDG" + n, ((CheckBox)Module1.Part(this, "cbJdg" + n)).Checked ? 1 : 0);
 			}
 		}
 
