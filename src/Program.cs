@@ -39,6 +39,8 @@ namespace SJ_USB_TOOL
 					return new f_Parameter();
 				case "f_Parameter210":
 					return new f_Parameter210();
+				case "f_condition310":
+					return new f_condition310();
 				case "f_microSD":
 					return new f_microSD();
 				default:

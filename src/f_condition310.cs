@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace SJ_USB_TOOL {
@@ -1443,6 +1446,211 @@ namespace SJ_USB_TOOL {
       this.rbFB2.Enabled = false;
       this.lTraverse.Enabled = false;
       this.lMeas.Enabled = false;
+    }
+
+    /// <summary>
+    /// Bounds, in mm, of the optional length and of the motif lengths, shown under their boxes and
+    /// checked by their Save buttons.
+    /// </summary>
+    private const double OptLenMin = 0.3, OptLenMax = 16.0;
+    private const double MaMin = 0.02, MaMax = 0.5;
+    private const double MbMin = 0.1, MbMax = 2.5;
+
+    /// <summary>
+    /// The number kept for rbOptLen in the rbNum group.
+    /// </summary>
+    private const int OptLenNumber = 11;
+
+    /// <summary>
+    /// Each condition is kept on the tester for the current profile.
+    /// </summary>
+    private static string Key(string name) {
+      return "COND" + Module1.p_iProfile + "_" + name;
+    }
+
+    /// <summary>
+    /// tbOptLen is kept under OPTLEN, tbMa2 under MA2, and so on.
+    /// </summary>
+    private static string LengthKey(TextBox box) {
+      return Key(box.Name.Substring(2).ToUpperInvariant());
+    }
+
+    private static string Number(double value) {
+      return Math.Round(value, 4).ToString(CultureInfo.InvariantCulture);
+    }
+
+    /// <summary>
+    /// The choice groups and the key under which each keeps the number of its chosen button.
+    /// </summary>
+    private Dictionary<GroupBox, string> ChoiceGroups() {
+      return new Dictionary<GroupBox, string> {
+        { this.gbStd, "STD" }, { this.gbCurv, "CURV" }, { this.gbFilt, "FILT" }, { this.gbLdc, "LDC" },
+        { this.gbLds, "LDS" }, { this.gbMeasSpeed, "SPD" }, { this.gbRange, "RNG" }, { this.gbNum, "NUM" },
+        { this.gbMotifA, "MA" }, { this.gbMotifB, "MB" }, { this.gbFwBk, "FB" }
+      };
+    }
+
+    private int ButtonNumber(RadioButton button) {
+      return button == this.rbOptLen ? OptLenNumber : Module1.NameNumber(button.Name);
+    }
+
+    private static RadioButton CheckedButton(GroupBox box) {
+      return box.Controls.OfType<RadioButton>().FirstOrDefault(button => button.Checked);
+    }
+
+    /// <summary>
+    /// Shows the current profile's conditions. RdoBtnFlag stays false while the buttons are
+    /// checked, so nothing is written back.
+    /// </summary>
+    private void f_condition310_Load(object sender, EventArgs e) {
+      Module1.RdoBtnFlag = false;
+      foreach (KeyValuePair<GroupBox, string> group in this.ChoiceGroups()) {
+        int stored = Module1.ReadInt(Key(group.Value));
+        foreach (RadioButton button in group.Key.Controls.OfType<RadioButton>())
+          button.Checked = this.ButtonNumber(button) == stored;
+      }
+      foreach (TextBox box in new[] { this.tbOptLen, this.tbMa2, this.tbMa3, this.tbMa4, this.tbMb2, this.tbMb3, this.tbMb4 })
+        box.Text = Module1.ReadSetting(LengthKey(box));
+      this.lOpLnMin.Text = Number(OptLenMin);
+      this.lOpLnMax.Text = Number(OptLenMax);
+      this.lMaMin.Text = Number(MaMin);
+      this.lMaMax.Text = Number(MaMax);
+      this.lMbMin.Text = Number(MbMin);
+      this.lMbMax.Text = Number(MbMax);
+      this.ShowLengths();
+      this.pbABcurv.Image = Module1.p_iProfile == 1 ? this.pbCurvB.Image : this.pbCurvA.Image;
+      this.cbAB_OnOff.Checked = Module1.bBPFflg;
+      this.cbAB_OnOff.Enabled = Module1.p_iProfile == 1;
+      if (Module1.p_iProfile == 1 && !Module1.bBPFflg)
+        this.AllDisable();
+      else
+        this.AllEnable();
+      Module1.RdoBtnFlag = true;
+    }
+
+    /// <summary>
+    /// The evaluation length is the cut-off λc times the number of sampling lengths, or the stored
+    /// optional length when rbOptLen is chosen; the traverse length adds one cut-off.
+    /// </summary>
+    private void ShowLengths() {
+      RadioButton cutoff = CheckedButton(this.gbLdc);
+      RadioButton count = CheckedButton(this.gbNum);
+      double lambda = 0.0;
+      double meas = 0.0;
+      if (cutoff != null)
+        Module1.TryParseNumber(cutoff.Text, out lambda);
+      if (count == this.rbOptLen)
+        Module1.TryParseNumber(Module1.ReadSetting(Key("OPTLEN")), out meas);
+      else if (count != null)
+        meas = lambda * Module1.NameNumber(count.Name);
+      this.lMeas.Text = Number(meas);
+      this.lTraverse.Text = Number(meas + lambda);
+    }
+
+    /// <summary>
+    /// Writes the number of the chosen button for the group it stands in.
+    /// </summary>
+    private void SaveChoice(RadioButton button) {
+      Module1.WriteSetting(Key(this.ChoiceGroups()[(GroupBox) button.Parent]), this.ButtonNumber(button));
+      this.ShowLengths();
+    }
+
+    private void rbStd_Set(RadioButton button) {
+      this.SaveChoice(button);
+    }
+
+    private void rbCurv_Set(RadioButton button) {
+      this.SaveChoice(button);
+    }
+
+    private void rbFilt_Set(RadioButton button) {
+      this.SaveChoice(button);
+    }
+
+    private void rbLdc_Set(RadioButton button) {
+      this.SaveChoice(button);
+    }
+
+    private void rbLds_Set(RadioButton button) {
+      this.SaveChoice(button);
+    }
+
+    private void rbMsSpd_Set(RadioButton button) {
+      this.SaveChoice(button);
+    }
+
+    private void rbRng_Set(RadioButton button) {
+      this.SaveChoice(button);
+    }
+
+    private void rbNum_Set(RadioButton button) {
+      this.SaveChoice(button);
+    }
+
+    private void rbMa_Set(RadioButton button) {
+      this.SaveChoice(button);
+    }
+
+    private void rbMb_Set(RadioButton button) {
+      this.SaveChoice(button);
+    }
+
+    private void rbFB_Set(RadioButton button) {
+      this.SaveChoice(button);
+    }
+
+    /// <summary>
+    /// Writes the boxes' lengths only when every one is a number within min and max; else says so
+    /// and writes nothing.
+    /// </summary>
+    private bool SaveLengths(double min, double max, params TextBox[] boxes) {
+      double[] values = new double[boxes.Length];
+      for (int i = 0; i < boxes.Length; i++) {
+        if (!Module1.TryParseNumber(boxes[i].Text, out values[i]) || values[i] < min || values[i] > max) {
+          MessageBox.Show("Enter a length from " + Number(min) + " to " + Number(max) + " mm.", this.Text);
+          return false;
+        }
+      }
+      for (int i = 0; i < boxes.Length; i++)
+        Module1.WriteSetting(LengthKey(boxes[i]), values[i]);
+      return true;
+    }
+
+    private void btOptLen_Click(object sender, EventArgs e) {
+      if (this.SaveLengths(OptLenMin, OptLenMax, this.tbOptLen))
+        this.ShowLengths();
+    }
+
+    private void btMa_Click(object sender, EventArgs e) {
+      this.SaveLengths(MaMin, MaMax, this.tbMa2, this.tbMa3, this.tbMa4);
+    }
+
+    private void btMb_Click(object sender, EventArgs e) {
+      this.SaveLengths(MbMin, MbMax, this.tbMb2, this.tbMb3, this.tbMb4);
+    }
+
+    /// <summary>
+    /// Switches profile B on or off on the tester; off greys every choice.
+    /// </summary>
+    private void cbAB_OnOff_CheckedChanged(object sender, EventArgs e) {
+      if (Module1.p_iProfile != 1 || !Module1.RdoBtnFlag)
+        return;
+      Module1.WriteSetting("BPF", this.cbAB_OnOff.Checked ? 1 : 0);
+      Module1.bBPFflg = this.cbAB_OnOff.Checked;
+      if (this.cbAB_OnOff.Checked)
+        this.AllEnable();
+      else
+        this.AllDisable();
+    }
+
+    /// <summary>
+    /// Makes usable again what AllDisable greys.
+    /// </summary>
+    private void AllEnable() {
+      foreach (GroupBox box in this.ChoiceGroups().Keys.Concat(new[] { this.gbMeas, this.gbTraverse })) {
+        foreach (Control control in box.Controls)
+          control.Enabled = true;
+      }
     }
 
     /// <summary>

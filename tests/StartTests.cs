@@ -12,7 +12,7 @@ namespace SJ_USB_TOOL.Tests
 		{
 			Assert.Equal(1, Program.Main(new string[0]));
 			Assert.Equal(1, Program.Main(new[] { "f_Main" }));
-			foreach (string name in new[] { "f_Comment", "f_Parameter", "f_Parameter210", "f_microSD" })
+			foreach (string name in new[] { "f_Comment", "f_Parameter", "f_Parameter210", "f_condition310", "f_microSD" })
 			{
 				using (Form form = Program.NewForm(name))
 				{

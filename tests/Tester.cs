@@ -70,7 +70,8 @@ namespace SJ_USB_TOOL.Tests
 
 		protected string Stored(string key)
 		{
-			string line = File.ReadAllLines(Path.Combine(Device, "settings.txt")).SingleOrDefault(l => l.StartsWith(key + "="));
+			string settings = Path.Combine(Device, "settings.txt");
+			string line = File.Exists(settings) ? File.ReadAllLines(settings).SingleOrDefault(l => l.StartsWith(key + "=")) : null;
 			return line?.Substring(key.Length + 1);
 		}
 	}
