@@ -12,8 +12,8 @@
 //                        f_Parameter210: the same, with each parameter's judgement on/off
 // Numbers are written and read with the invariant culture.
 using System;
-using System.Globalization;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -126,7 +126,6 @@ namespace SJ_USB_TOOL
 			if (Usb_open_flag == 0)
 			{
 				USBClose();
-				Usb_open_flag = 1;
 			}
 			mCheckFlag = false;
 		}
