@@ -68,7 +68,7 @@ namespace SJ_USB_TOOL
 	            lUnit13.Text = "um";
 	            lUnit14.Text = "/cm";
 	            lUnit15.Text = "um";
-	            lUnit16.Text = "/E";
+	            lUnit16.Text = "/cm";
 	            lUnit19.Text = "mm";
 	            lUnit20.Text = "mm";
 	            lUnit21.Text = "mm";

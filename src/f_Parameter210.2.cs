@@ -71,7 +71,7 @@ namespace SJ_USB_TOOL
 				this.lUnit13.Text = "um";
 				this.lUnit14.Text = "/cm";
 				this.lUnit15.Text = "um";
-				this.lUnit16.Text = "/E";
+				this.lUnit16.Text = "/cm";
 				this.lUnit20.Text = "%";
 				this.lUnit21.Text = "%";
 				this.lUnit22.Text = "um";
