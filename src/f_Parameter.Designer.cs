@@ -19,7 +19,7 @@ namespace SJ_USB_TOOL
             }
         }
 
-        private void kfr()
+        private void DisposeComponents()
           {
           if (components != null)  {     components.Dispose(); }     }
 

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 
 namespace SJ_USB_TOOL
 {
@@ -236,13 +234,13 @@ namespace SJ_USB_TOOL
 			Module1.SendLimits(this, Key(), Numbers);
 		}
 
-		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			if (disposing) {
-				// kfr() runs in try so base.Dispose(true) still runs if the cleanup throws.
+				// DisposeComponents() runs in try so base.Dispose(true) still runs if the cleanup throws.
 				try {
                     //Controls and Components cleanup
-                    kfr();
+                    DisposeComponents();
                 }
 				finally {
 					base.Dispose(true);

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Drawing;
 using Microsoft.VisualBasic;
@@ -371,7 +369,7 @@ namespace SJ_USB_TOOL
 			}
 		}
 
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			bool flag = disposing;
 			if (flag)

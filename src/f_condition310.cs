@@ -141,16 +141,16 @@ namespace SJ_USB_TOOL {
     private System.ComponentModel.Container components = null;
 
     /// <summary>
-    /// If InitializeComponent throws, flag stays false and the partly built form is disposed before
-    /// the exception leaves the constructor. On success nothing is disposed here.
+    /// If InitializeComponent throws, initialized stays false and the partly built form is disposed
+    /// before the exception leaves the constructor. On success nothing is disposed here.
     /// </summary>
     public f_condition310() {
-      bool flag = false;
+      bool initialized = false;
       try {
         InitializeComponent();
-        flag = true;
+        initialized = true;
       } finally {
-        if (!flag) {
+        if (!initialized) {
           base.Dispose(true);
         }
       }
@@ -1849,14 +1849,12 @@ namespace SJ_USB_TOOL {
     }
 
     /// <summary>
-    /// With flag true, DisposeComponents runs first, and base.Dispose(true) follows in the finally
-    /// block even if that throws. The return skips base.Dispose(false), so the base is disposed
-    /// exactly once. With flag false, only base.Dispose(false) runs.
+    /// With disposing true, DisposeComponents runs first, and base.Dispose(true) follows in the
+    /// finally block even if that throws. The return skips base.Dispose(false), so the base is
+    /// disposed exactly once. With disposing false, only base.Dispose(false) runs.
     /// </summary>
-    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected override void Dispose(
-      [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool flag) {
-      if (flag) {
+    protected override void Dispose(bool disposing) {
+      if (disposing) {
         try {
           this.DisposeComponents();
           return;
