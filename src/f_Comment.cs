@@ -65,10 +65,9 @@ namespace SJ_USB_TOOL
 		}
 		private void DisposeComponents()
 		{
-			System.ComponentModel.Container container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				((IDisposable)container).Dispose();
+				this.components.Dispose();
 			}
 		}
 		protected override void Dispose(bool disposing)

@@ -101,11 +101,11 @@ namespace SJ_USB_TOOL
 			// While Module1.mCheckFlag is true, check changes are ignored and no rule or parameter
 			// is applied.
 			if (Module1.mCheckFlag != true) {
-		        RadioButton loc_rb = (RadioButton) sender;
+		        RadioButton radioButton = (RadioButton) sender;
 		        // A radio group raises CheckedChanged for both the button being cleared and the
 		        // one being set, so only the newly checked one applies the rule.
-		        if (loc_rb.Checked == true) {
-		            Jdg_Rule_Set(loc_rb);
+		        if (radioButton.Checked == true) {
+		            Jdg_Rule_Set(radioButton);
 		        }
 			}
 		}
@@ -113,9 +113,8 @@ namespace SJ_USB_TOOL
 		private void cbPara_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
 			if (Module1.mCheckFlag != true) {
-		        CheckBox loc_cb = (CheckBox) sender;
 		        // Unlike the rule radios, this applies on both check and uncheck.
-		        Para_Set(loc_cb);
+		        Para_Set((CheckBox) sender);
 			}
 		}
 		
@@ -209,14 +208,14 @@ namespace SJ_USB_TOOL
 			Module1.mCheckFlag = false;
 		}
 
-		private void Jdg_Rule_Set(RadioButton loc_rb)
+		private void Jdg_Rule_Set(RadioButton radioButton)
 		{
-			Module1.WriteSetting(Key() + "RULE", Module1.NameNumber(loc_rb.Name));
+			Module1.WriteSetting(Key() + "RULE", Module1.NameNumber(radioButton.Name));
 		}
 
-		private void Para_Set(CheckBox loc_cb)
+		private void Para_Set(CheckBox checkBox)
 		{
-			Module1.WriteSetting(Key() + "ON" + Module1.NameNumber(loc_cb.Name), loc_cb.Checked ? 1 : 0);
+			Module1.WriteSetting(Key() + "ON" + Module1.NameNumber(checkBox.Name), checkBox.Checked ? 1 : 0);
 		}
 
 		private void btAllSet_Click(System.Object sender, System.EventArgs e)

@@ -101,15 +101,12 @@ namespace SJ_USB_TOOL
 		/// </summary>
 		private void rbJgRule1_CheckedChanged(object sender, EventArgs e)
 		{
-			bool flag = true;
 			// The handler does nothing while mCheckFlag is true, so changes made in code under
 			// that flag skip the per-item handling.
-			bool flag2 = Module1.mCheckFlag == flag;
-			if (!flag2)
+			if (!Module1.mCheckFlag)
 			{
 				RadioButton radioButton = (RadioButton)sender;
-				bool flag3 = radioButton.Checked == flag;
-				if (flag3)
+				if (radioButton.Checked)
 				{
 					this.Jdg_Rule_Set(radioButton);
 				}
@@ -121,12 +118,9 @@ namespace SJ_USB_TOOL
 		/// </summary>
 		private void cbPara1_CheckedChanged(object sender, EventArgs e)
 		{
-			bool flag = true;
-			bool flag2 = Module1.mCheckFlag == flag;
-			if (!flag2)
+			if (!Module1.mCheckFlag)
 			{
-				CheckBox checkBox = (CheckBox)sender;
-				this.Para_Set(checkBox);
+				this.Para_Set((CheckBox)sender);
 			}
 		}
 
@@ -170,8 +164,7 @@ namespace SJ_USB_TOOL
 
 		private void btJdgAllSet_Click(object sender, EventArgs e)
 		{
-			bool flag = true;
-			CheckBox[] array = new CheckBox[]
+			CheckBox[] boxes = new CheckBox[]
 			{
 				this.cbJdg1,
 				this.cbJdg2,
@@ -221,21 +214,15 @@ namespace SJ_USB_TOOL
 			// Set before the loop so that CheckedChanged handlers that honour mCheckFlag do
 			// nothing during the bulk change.
 			Module1.mCheckFlag = true;
-			byte b = 0;
-			// The byte counter covers indices 0 to 43, matching the 44 entries. Disabled boxes
-			// keep their state.
-			do
+			// Disabled boxes keep their state.
+			foreach (CheckBox box in boxes)
 			{
-				bool flag2 = array[(int)b].Enabled == flag;
-				if (flag2)
+				if (box.Enabled)
 				{
-					array[(int)b].Checked = true;
+					box.Checked = true;
 				}
-				b += 1;
 			}
-			while (b < 44);
-			bool flag3 = Module1.Usb_open_flag == 0;
-			if (flag3)
+			if (Module1.Usb_open_flag == 0)
 			{
 				Module1.USBClose();
 				Module1.Usb_open_flag = 1;
@@ -247,8 +234,7 @@ namespace SJ_USB_TOOL
 
 		private void btJdgAllClr_Click(object sender, EventArgs e)
 		{
-			bool flag = true;
-			CheckBox[] array = new CheckBox[]
+			CheckBox[] boxes = new CheckBox[]
 			{
 				this.cbJdg1,
 				this.cbJdg2,
@@ -297,19 +283,14 @@ namespace SJ_USB_TOOL
 			};
 			// Same guard and loop as btJdgAllSet_Click, but it clears the enabled boxes.
 			Module1.mCheckFlag = true;
-			byte b = 0;
-			do
+			foreach (CheckBox box in boxes)
 			{
-				bool flag2 = array[(int)b].Enabled == flag;
-				if (flag2)
+				if (box.Enabled)
 				{
-					array[(int)b].Checked = false;
+					box.Checked = false;
 				}
-				b += 1;
 			}
-			while (b < 44);
-			bool flag3 = Module1.Usb_open_flag == 0;
-			if (flag3)
+			if (Module1.Usb_open_flag == 0)
 			{
 				Module1.USBClose();
 				Module1.Usb_open_flag = 1;
@@ -371,8 +352,7 @@ namespace SJ_USB_TOOL
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing;
-			if (flag)
+			if (disposing)
 			{
 				// The finally block makes base.Dispose run even if DisposeComponents throws.
 				try

@@ -280,15 +280,12 @@ namespace SJ_USB_TOOL
         /// </summary>
         private void DisposeComponents()
         {
-            // The field is copied to a local so the null check and the Dispose call act on the
-            // same reference.
-            System.ComponentModel.Container c = this.components;
             // The container is null when nothing has assigned it, for example when the form holds
             // no non-visual components. Without this check the method would throw instead of doing
             // nothing.
-            if (c != null)
+            if (this.components != null)
             {
-                c.Dispose();
+                this.components.Dispose();
             }
         }
 

@@ -160,9 +160,8 @@ namespace SJ_USB_TOOL {
     /// Does nothing while components is null.
     /// </summary>
     private void DisposeComponents() {
-      System.ComponentModel.Container container = components;
-      if (container != null)
-        ((System.IDisposable) container).Dispose();
+      if (components != null)
+        components.Dispose();
     }
 
     /// <summary>
@@ -1789,12 +1788,10 @@ namespace SJ_USB_TOOL {
     /// only for profile 1; under profile 0 it keeps whatever value it had.
     /// </summary>
     private void btClose_Click(object sender, System.EventArgs e) {
-      bool flag = true;
-      // flag is always true, so comparing with it gives just cbAB_OnOff.Checked.
       if (SJ_USB_TOOL.Module1.p_iProfile == 1)
-        SJ_USB_TOOL.Module1.bBPFflg = this.cbAB_OnOff.Checked == flag;
+        SJ_USB_TOOL.Module1.bBPFflg = this.cbAB_OnOff.Checked;
       SJ_USB_TOOL.Module1.nCondClose = 1;
-      ((System.Windows.Forms.Form) this).Close();
+      this.Close();
     }
 
     /// <summary>
@@ -1804,9 +1801,8 @@ namespace SJ_USB_TOOL {
     private void f_condition310_FormClosing(
       object sender,
       System.Windows.Forms.FormClosingEventArgs e) {
-      bool flag = true;
       if (SJ_USB_TOOL.Module1.p_iProfile == 1)
-        SJ_USB_TOOL.Module1.bBPFflg = this.cbAB_OnOff.Checked == flag;
+        SJ_USB_TOOL.Module1.bBPFflg = this.cbAB_OnOff.Checked;
       SJ_USB_TOOL.Module1.nCondClose = 1;
     }
 
@@ -1815,17 +1811,17 @@ namespace SJ_USB_TOOL {
     /// index 1. BackgroundImage and Image are replaced together in each handler.
     /// </summary>
     private void btABchange_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e) {
-      ((System.Windows.Forms.Control) this.btABchange).BackgroundImage = this.pbBigBtn2.Image;
+      this.btABchange.BackgroundImage = this.pbBigBtn2.Image;
       this.btABchange.Image = this.pbABchg2.Image;
     }
 
     private void btABchange_MouseLeave(object sender, System.EventArgs e) {
-      ((System.Windows.Forms.Control) this.btABchange).BackgroundImage = this.pbBigBtn3.Image;
+      this.btABchange.BackgroundImage = this.pbBigBtn3.Image;
       this.btABchange.Image = this.pbABchg3.Image;
     }
 
     private void btABchange_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
-      ((System.Windows.Forms.Control) this.btABchange).BackgroundImage = this.pbBigBtn1.Image;
+      this.btABchange.BackgroundImage = this.pbBigBtn1.Image;
       this.btABchange.Image = this.pbABchg1.Image;
     }
 
@@ -1834,17 +1830,17 @@ namespace SJ_USB_TOOL {
     /// the icon.
     /// </summary>
     private void btClose_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e) {
-      ((System.Windows.Forms.Control) this.btClose).BackgroundImage = this.pbBt2.Image;
+      this.btClose.BackgroundImage = this.pbBt2.Image;
       this.btClose.Image = this.pbClose2.Image;
     }
 
     private void btClose_MouseLeave(object sender, System.EventArgs e) {
-      ((System.Windows.Forms.Control) this.btClose).BackgroundImage = this.pbBt3.Image;
+      this.btClose.BackgroundImage = this.pbBt3.Image;
       this.btClose.Image = this.pbClose3.Image;
     }
 
     private void btClose_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
-      ((System.Windows.Forms.Control) this.btClose).BackgroundImage = this.pbBt1.Image;
+      this.btClose.BackgroundImage = this.pbBt1.Image;
       this.btClose.Image = this.pbClose1.Image;
     }
 
